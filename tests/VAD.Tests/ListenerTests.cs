@@ -31,4 +31,16 @@ public class ListenerTests {
 		Assert.Equal ((2, 0), (first.Speech, first.Noise));
 		Assert.Equal ((0, 1), (second.Speech, second.Noise));
 	}
+
+	// Java may hash or print a listener (in a set, a log line); java.lang.Object's methods work on
+	// its Java peer and reach none of its listener methods. Their results are not read here.
+	[Fact]
+	public void JavaObjectMethodsWorkOnListener ()
+	{
+		var counter = new Counter ();
+		var javaObject = JNIEnv.FindClass ("java/lang/Object");
+		JNIEnv.CallVoidMethod (counter.Handle, JNIEnv.GetMethodID (javaObject, "hashCode", "()I"));
+		JNIEnv.CallVoidMethod (counter.Handle, JNIEnv.GetMethodID (javaObject, "toString", "()Ljava/lang/String;"));
+		Assert.Equal ((0, 0), (counter.Speech, counter.Noise));
+	}
 }

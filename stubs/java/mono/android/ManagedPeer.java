@@ -1,6 +1,6 @@
 // Part of the host stand-in (stubs/Mono.Android): the Java peer of a C# object that implements
-// [Register]ed Java interfaces. A call on it from Java goes to the C# side by the method's name
-// and JNI signature.
+// [Register]ed Java interfaces. A call on it from Java of an interface method goes to the C# side
+// by the method's name and JNI signature.
 package mono.android;
 
 import java.lang.reflect.InvocationHandler;
@@ -13,6 +13,13 @@ public final class ManagedPeer implements InvocationHandler {
 	}
 
 	public Object invoke (Object self, Method method, Object[] args) {
+		// java.lang.Object's own methods keep their meaning of identity, as on any Java object.
+		if (method.getDeclaringClass () == Object.class) {
+			if (method.getName ().equals ("equals"))
+				return self == args [0];
+			int hash = System.identityHashCode (self);
+			return method.getName ().equals ("hashCode") ? (Object) hash : self.getClass ().getName () + "@" + Integer.toHexString (hash);
+		}
 		StringBuilder signature = new StringBuilder ("(");
 		for (Class<?> parameter : method.getParameterTypes ())
 			signature.append (parameter.descriptorString ());
