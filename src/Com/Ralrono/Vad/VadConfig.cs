@@ -64,13 +64,13 @@ namespace Com.Ralrono.Vad
             // A handle is already set when Java created this object first and the runtime is now
             // running this constructor on its managed peer. Creating another Java instance here
             // would leave the one Java holds without a peer, so the constructor returns early.
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             // StartCreateInstance resolves the "()V" constructor. When GetType() is VadConfig
             // itself, the Java object is fully built here. For a managed subclass, the object is
             // only allocated here, and its constructor runs in FinishCreateInstance.
-            var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+            var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
             // SetHandle must sit between the two calls so the peer is registered before any Java
             // constructor code can call back into it. TransferLocalRef hands the local reference
             // to this object, so __r needs no cleanup.
@@ -86,7 +86,7 @@ namespace Com.Ralrono.Vad
             // This signature selects the Java constructor that takes a builder. The id has to
             // match the Java declaration exactly, including the '$' of the nested class.
             const string __id = "(Lcom/ralrono/vad/VadConfig$Builder;)V";
-            if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+            if (Handle != IntPtr.Zero)
                 return;
 
             try {
@@ -95,10 +95,10 @@ namespace Com.Ralrono.Vad
                 var __args = stackalloc JniArgumentValue [1];
                 // A null builder is passed to Java as a null reference. Whether the Java
                 // constructor accepts that is decided on the Java side.
-                __args [0] = new JniArgumentValue ((object) builder == null ? IntPtr.Zero : ((global::Java.Lang.Object) builder).Handle);
+                __args [0] = new JniArgumentValue (builder == null ? IntPtr.Zero : builder.Handle);
                 // The same three-step order applies here: allocate, register the handle, then
                 // finish. The argument array has to reach both steps unchanged.
-                var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+                var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
                 SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance (__id, this, __args);
             } finally {
@@ -380,7 +380,7 @@ namespace Com.Ralrono.Vad
                 var __args = stackalloc JniArgumentValue [1];
                 // A null frameSize becomes a null Java reference. Whether the Java setter accepts
                 // null is decided there.
-                __args [0] = new JniArgumentValue ((object) frameSize == null ? IntPtr.Zero : ((global::Java.Lang.Object) frameSize).Handle);
+                __args [0] = new JniArgumentValue (frameSize == null ? IntPtr.Zero : frameSize.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 // KeepAlive holds the argument's wrapper until Java has finished with its handle.
@@ -412,7 +412,7 @@ namespace Com.Ralrono.Vad
             const string __id = "setMode.(Lcom/ralrono/vad/VadConfig$Mode;)V";
             try {
                 var __args = stackalloc JniArgumentValue [1];
-                __args [0] = new JniArgumentValue ((object) mode == null ? IntPtr.Zero : ((global::Java.Lang.Object) mode).Handle);
+                __args [0] = new JniArgumentValue (mode == null ? IntPtr.Zero : mode.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (mode);
@@ -445,7 +445,7 @@ namespace Com.Ralrono.Vad
                 var __args = stackalloc JniArgumentValue [1];
                 // A null sampleRate reaches Java as a null reference, the same as for the other
                 // enum setters.
-                __args [0] = new JniArgumentValue ((object) sampleRate == null ? IntPtr.Zero : ((global::Java.Lang.Object) sampleRate).Handle);
+                __args [0] = new JniArgumentValue (sampleRate == null ? IntPtr.Zero : sampleRate.Handle);
                 _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             } finally {
                 global::System.GC.KeepAlive (sampleRate);
@@ -559,7 +559,7 @@ namespace Com.Ralrono.Vad
                 const string __id = "setFrameSize.(Lcom/ralrono/vad/VadConfig$FrameSize;)Lcom/ralrono/vad/VadConfig$Builder;";
                 try {
                     var __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue ((object) frameSize == null ? IntPtr.Zero : ((global::Java.Lang.Object) frameSize).Handle);
+                    __args [0] = new JniArgumentValue (frameSize == null ? IntPtr.Zero : frameSize.Handle);
                     // The returned Builder wraps whatever the Java setter returned. Chained calls
                     // continue on that object, not necessarily on this wrapper.
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
@@ -595,7 +595,7 @@ namespace Com.Ralrono.Vad
                 const string __id = "setMode.(Lcom/ralrono/vad/VadConfig$Mode;)Lcom/ralrono/vad/VadConfig$Builder;";
                 try {
                     var __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue ((object) mode == null ? IntPtr.Zero : ((global::Java.Lang.Object) mode).Handle);
+                    __args [0] = new JniArgumentValue (mode == null ? IntPtr.Zero : mode.Handle);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                     return global::Java.Lang.Object.GetObject<global::Com.Ralrono.Vad.VadConfig.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
@@ -627,7 +627,7 @@ namespace Com.Ralrono.Vad
                 const string __id = "setSampleRate.(Lcom/ralrono/vad/VadConfig$SampleRate;)Lcom/ralrono/vad/VadConfig$Builder;";
                 try {
                     var __args = stackalloc JniArgumentValue [1];
-                    __args [0] = new JniArgumentValue ((object) sampleRate == null ? IntPtr.Zero : ((global::Java.Lang.Object) sampleRate).Handle);
+                    __args [0] = new JniArgumentValue (sampleRate == null ? IntPtr.Zero : sampleRate.Handle);
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
                     return global::Java.Lang.Object.GetObject<global::Com.Ralrono.Vad.VadConfig.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 } finally {
