@@ -182,8 +182,7 @@ namespace Com.Ralrono.Vad
                 // When it is a managed subclass, they call the Java implementation non-virtually.
                 // That way an override that calls base reaches Java instead of re-entering itself
                 // through Java dispatch.
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
             }
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.ralrono.vad']/class[@name='VadConfig']/method[@name='setSilenceDurationMillis' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -240,8 +239,7 @@ namespace Com.Ralrono.Vad
             [global::Android.Runtime.Register ("getVoiceDurationMillis", "()I", "GetGetVoiceDurationMillisHandler")]
             get {
                 const string __id = "getVoiceDurationMillis.()I";
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
             }
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.ralrono.vad']/class[@name='VadConfig']/method[@name='setVoiceDurationMillis' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -809,8 +807,7 @@ namespace Com.Ralrono.Vad
                     const string __id = "getValue.()I";
                     // An abstract invoke always dispatches virtually. That is enough here because
                     // the class is sealed and has no managed overrides.
-                    var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
                 }
             }
 
@@ -931,8 +928,7 @@ namespace Com.Ralrono.Vad
                     const string __id = "getValue.()I";
                     // Value is read from Java on every access. Its meaning is defined by the Java
                     // enum, not by this wrapper.
-                    var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
                 }
             }
 
@@ -1038,8 +1034,7 @@ namespace Com.Ralrono.Vad
                 [global::Android.Runtime.Register ("getValue", "()I", "")]
                 get {
                     const string __id = "getValue.()I";
-                    var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
                 }
             }
 
