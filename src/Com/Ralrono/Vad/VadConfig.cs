@@ -964,8 +964,8 @@ namespace Com.Ralrono.Vad
         [global::Android.Runtime.Register ("com/ralrono/vad/VadConfig$SampleRate", DoNotGenerateAcw=true)]
         public sealed class SampleRate : global::Java.Lang.Enum {
             /// <summary>
-            /// Sample rates are listed as name strings sort, so 8K comes last. Values() gives Java
-            /// declaration order.
+            /// Sample rates are listed in string order of their names, so 8K comes last. Values() gives
+            /// Java declaration order.
             /// </summary>
             [global::Android.Runtime.Register ("SAMPLE_RATE_16K")]
             public static global::Com.Ralrono.Vad.VadConfig.SampleRate SampleRate16k {
